@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class LaunchCredit : MonoBehaviour
+{
+    public void OnMouseClick()
+    {
+        Application.LoadLevel("credits");
+    }
+
+}

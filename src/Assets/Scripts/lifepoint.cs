@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class lifepoint : MonoBehaviour
+{
+    void Update()
+   {
+    }
+}
