@@ -4,6 +4,12 @@ using UnityEngine.SceneManagement;
 
 public partial class Player : MonoBehaviour
 {
+    float speed, axisX, axisY, nextFire;
+    int currentAmmo;
+    public int Ammo;
+    public float fireRate;
+    public GameObject shot;
+    public Transform shotSpawn;
     // Start is called before the first frame update
         void Start()
         {

@@ -4,6 +4,7 @@ using UnityEditor;
 
 public partial class QuitScript : MonoBehaviour
 {
+	AudioSource sourceAudio;
 	public QuitScript()
 	{
 	}

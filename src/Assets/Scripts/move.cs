@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class move : MonoBehaviour
 {
+    public float speed;
+    Vector3 origin;
+    Rigidbody2D rgbd;
     // Start is called before the first frame update
     void Start()
     {

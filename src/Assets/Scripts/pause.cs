@@ -3,6 +3,9 @@ using UnityEngine.UI;
 
 public partial class pause : MonoBehaviour
 {
+	bool isPaused;
+	int click;
+	Canvas CanvasObject;
 	public pause()
 	{
 		isPaused = false;
