@@ -1,4 +1,4 @@
-// The start: does Unity's part for src/ through stubs/; logs a line a job.
+// The start: does Unity's part; logs a line a job.
 using UnityEngine;
 
 var started = new HashSet<GameObject>();

@@ -8,12 +8,8 @@ namespace UnityEngine
 		public float x = x, y = y, z = z;
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
 		public static Vector3 operator *(Vector3 a, float d) => new(a.x * d, a.y * d, a.z * d);
-		public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDistanceDelta)
-		{
-			var d = target + current * -1;
-			var length = MathF.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z);
-			return length <= maxDistanceDelta ? target : current + d * (maxDistanceDelta / length);
-		}
+		public static Vector3 operator -(Vector3 a, Vector3 b) => a + b * -1;
+		public Vector3 normalized => this * (1 / MathF.Sqrt(x * x + y * y + z * z));
 		public override string ToString() => $"({x}, {y}, {z})";
 	}
 	public struct Quaternion { }
@@ -54,7 +50,7 @@ namespace UnityEngine
 			components.Add(new T { gameObject = this });
 			return (T)components[^1];
 		}
-		public void SendMessage(string methodName, params object[] value) => components.ToList().ForEach(c => c.GetType().GetMethod(methodName, Instance | Public | NonPublic)?.Invoke(c, value));
+		public void SendMessage(string methodName) => components.ToList().ForEach(c => c.GetType().GetMethod(methodName, Instance | Public | NonPublic)?.Invoke(c, null));
 	}
 	public class Component
 	{
@@ -80,6 +76,7 @@ namespace UnityEngine
 		public static List<(float time, Action call)> invokes = [];
 		public void Invoke(string methodName, float time) => invokes.Add((Time.time + time, () => gameObject.SendMessage(methodName)));
 	}
+	public class Camera { public static Camera main = new(); public Vector3 ScreenToWorldPoint(Vector3 position) => position * 0.01f + new Vector3(0, 0, -10); }
 	public class Canvas : Component { public bool enabled; }
 	public class Rigidbody2D : Component
 	{
@@ -99,7 +96,3 @@ namespace UnityEngine
 }
 namespace UnityEngine.SceneManagement { }
 namespace UnityEngine.UI { }
-namespace UnityEditor
-{
-	public static class EditorApplication { public static bool isPlaying; }
-}

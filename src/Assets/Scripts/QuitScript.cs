@@ -1,6 +1,8 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
+#if UNITY_EDITOR
 using UnityEditor;
+#endif
 
 public partial class QuitScript : MonoBehaviour
 {
@@ -12,7 +14,9 @@ public partial class QuitScript : MonoBehaviour
 	public void chiao()
     {
 		Debug.Log("game quited");
+#if UNITY_EDITOR
 		EditorApplication.isPlaying = false;
+#endif
 		Application.Quit();
     }
     public void quit()

@@ -8,10 +8,11 @@ public partial class move : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        Vector3 target = Input.mousePosition;
+        Vector3 target = Camera.main.ScreenToWorldPoint(Input.mousePosition);
         origin = GetComponent<Transform>().position;
+        target.z = origin.z;
         rgbd = GetComponent<Rigidbody2D>();
-        rgbd.AddForce(Vector3.MoveTowards(origin, target, speed), ForceMode2D.Impulse);
+        rgbd.AddForce((target - origin).normalized * speed, ForceMode2D.Impulse);
             
     }
 }
